@@ -58,7 +58,7 @@ namespace MODI
 		string Text { [return: MarshalAs(UnmanagedType.BStr)] get; }
 
 		[DispId(9)]
-		MiRects Rects { [return: MarshalAs(UnmanagedType.Interface)] get; }
+		IMiRects Rects { [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 
 	/// <summary>

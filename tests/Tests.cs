@@ -1,0 +1,22 @@
+using System.IO;
+using System.Linq;
+using MODI;
+using Xunit;
+
+public class Tests
+{
+	[Fact]
+	public void ReadsWordsAndTheirRectangles()
+	{
+		var words = Page.Read(new StringReader("Hello world\n  again")).Cast<IWord>().ToList();
+		Assert.Equal(new[] { "Hello", "world", "again" }, words.Select(w => w.Text));
+		var rect = (IMiRect)words[2].Rects[0];
+		Assert.Equal((20, 20, 70, 40), (rect.Left, rect.Top, rect.Right, rect.Bottom));
+	}
+
+	[Fact]
+	public void LanguagesAreTheComponentsIds()
+	{
+		Assert.Equal(new[] { 9, 2052, 2048 }, new[] { MiLANGUAGES.miLANG_ENGLISH, MiLANGUAGES.miLANG_CHINESE_SIMPLIFIED, MiLANGUAGES.miLANG_SYSDEFAULT }.Select(l => (int)l));
+	}
+}
