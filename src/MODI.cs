@@ -7,7 +7,7 @@ namespace MODI
 	/// The Guid must equal the component's own interface ID, because type equivalence with the
 	/// component's declaration depends on it.
 	/// </summary>
-	[ComImport, TypeIdentifier, Guid("895C88A9-8598-44CC-91C4-8010AE2475EB")]
+	[ComImport, TypeIdentifier, Guid("895C88A9-8598-44CC-91C4-8010AE2475EB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IMiRects : IEnumerable
 	{
 		[DispId(1)]
@@ -21,7 +21,7 @@ namespace MODI
 		object this[[In] int Index] { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 	}
 
-	[ComImport, TypeIdentifier, Guid("D8363824-4B07-423B-8803-49B470434F3D")]
+	[ComImport, TypeIdentifier, Guid("D8363824-4B07-423B-8803-49B470434F3D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IWords : IEnumerable
 	{
 		[DispId(1)]
@@ -31,7 +31,7 @@ namespace MODI
 		object this[[In] int Index] { [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 	}
 
-	[ComImport, TypeIdentifier, Guid("87D6FB47-7CFA-4DB3-82CD-E8DCC5BDA7AB")]
+	[ComImport, TypeIdentifier, Guid("87D6FB47-7CFA-4DB3-82CD-E8DCC5BDA7AB"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IMiRect
 	{
 		/// <summary>
@@ -51,7 +51,7 @@ namespace MODI
 		int Bottom { get; }
 	}
 
-	[ComImport, TypeIdentifier, Guid("5612275B-B4F1-42AF-B696-360D40DF041D")]
+	[ComImport, TypeIdentifier, Guid("5612275B-B4F1-42AF-B696-360D40DF041D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IWord
 	{
 		[DispId(6)]
